@@ -5,7 +5,7 @@ using System.IO;
 using System.Data.SqlClient;
 using System.Net.Sockets;
 using HemaTraxCT.Properties;
-using Microsoft.Reporting.WinForms;
+using NiceEngine6WR;
 using System.Data.SqlTypes;
 using System.Globalization;
 
@@ -361,6 +361,10 @@ namespace HemaTraxCT
 			if (ofdCustomLabel.ShowDialog() == DialogResult.OK)
 			{
 				string sCustomFile = System.IO.Path.GetFileName(ofdCustomLabel.FileName);
+				CloseLabel();
+				LabelFileName = ofdCustomLabel.FileName;
+				LabelIntf = new WRLabel(LabelFileName);
+				PushVariables();
 				UpdateLabelPreview();
 				UpdateSelectedPrinter();
 			}

@@ -5,6 +5,43 @@ namespace HemaTraxCT {
     
     public partial class ProductCodes : global::System.Data.DataSet {
         public partial class QuickPickListDetailQueryDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            private global::System.Data.DataColumn columnICCBBAProdCodes;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public QuickPickListDetailQueryDataTable() {
+                this.TableName = "QuickPickListDetailQuery";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICCBBAProdCodesColumn {
+                get {
+                    return this.columnICCBBAProdCodes;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnICCBBAProdCodes = new global::System.Data.DataColumn("ICCBBAProdCodes", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnICCBBAProdCodes);
+                this.columnICCBBAProdCodes.MaxLength = 255;
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
                 global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
@@ -65,6 +102,378 @@ namespace HemaTraxCT {
                 }
                 xs.Add(dsSchema);
                 return type;
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class AllProductDescriptionQueryDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnICCBBAProdCodes;
+            
+            private global::System.Data.DataColumn column128;
+            
+            private global::System.Data.DataColumn columnModifier;
+            
+            private global::System.Data.DataColumn columnComponentClass;
+            
+            private global::System.Data.DataColumn columnAdditiveSolution;
+            
+            private global::System.Data.DataColumn columnAttributes;
+            
+            private global::System.Data.DataColumn columnCoreCond1;
+            
+            private global::System.Data.DataColumn columnCoreCond2;
+            
+            private global::System.Data.DataColumn columnCoreCond3;
+            
+            private global::System.Data.DataColumn columnStorageTemp;
+            
+            private global::System.Data.DataColumn columnAttributes1;
+            
+            private global::System.Data.DataColumn columnAttributes2;
+            
+            private global::System.Data.DataColumn columnAttributes3;
+            
+            private global::System.Data.DataColumn columnAttributes4;
+            
+            private global::System.Data.DataColumn columnIrradiate;
+            
+            private global::System.Data.DataColumn columnLeukoreduction;
+            
+            private global::System.Data.DataColumn columnAttachedDoc;
+            
+            private global::System.Data.DataColumn columnIND1;
+            
+            private global::System.Data.DataColumn columnIND2;
+            
+            private global::System.Data.DataColumn columnNotes_AuditTrail;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AllProductDescriptionQueryDataTable() {
+                this.TableName = "AllProductDescriptionQuery";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICCBBAProdCodesColumn {
+                get {
+                    return this.columnICCBBAProdCodes;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn _128Column {
+                get {
+                    return this.column128;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ModifierColumn {
+                get {
+                    return this.columnModifier;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ComponentClassColumn {
+                get {
+                    return this.columnComponentClass;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AdditiveSolutionColumn {
+                get {
+                    return this.columnAdditiveSolution;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AttributesColumn {
+                get {
+                    return this.columnAttributes;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CoreCond1Column {
+                get {
+                    return this.columnCoreCond1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CoreCond2Column {
+                get {
+                    return this.columnCoreCond2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CoreCond3Column {
+                get {
+                    return this.columnCoreCond3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StorageTempColumn {
+                get {
+                    return this.columnStorageTemp;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Attributes1Column {
+                get {
+                    return this.columnAttributes1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Attributes2Column {
+                get {
+                    return this.columnAttributes2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Attributes3Column {
+                get {
+                    return this.columnAttributes3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Attributes4Column {
+                get {
+                    return this.columnAttributes4;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IrradiateColumn {
+                get {
+                    return this.columnIrradiate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LeukoreductionColumn {
+                get {
+                    return this.columnLeukoreduction;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AttachedDocColumn {
+                get {
+                    return this.columnAttachedDoc;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IND1Column {
+                get {
+                    return this.columnIND1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IND2Column {
+                get {
+                    return this.columnIND2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Notes_AuditTrailColumn {
+                get {
+                    return this.columnNotes_AuditTrail;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnICCBBAProdCodes = new global::System.Data.DataColumn("ICCBBAProdCodes", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnICCBBAProdCodes);
+                this.column128 = new global::System.Data.DataColumn("128", typeof(string), null, global::System.Data.MappingType.Element);
+                this.column128.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "column128");
+                this.column128.ExtendedProperties.Add("Generator_UserColumnName", "128");
+                base.Columns.Add(this.column128);
+                this.columnModifier = new global::System.Data.DataColumn("Modifier", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnModifier);
+                this.columnComponentClass = new global::System.Data.DataColumn("ComponentClass", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnComponentClass);
+                this.columnAdditiveSolution = new global::System.Data.DataColumn("AdditiveSolution", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAdditiveSolution);
+                this.columnAttributes = new global::System.Data.DataColumn("Attributes", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAttributes);
+                this.columnCoreCond1 = new global::System.Data.DataColumn("CoreCond1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCoreCond1);
+                this.columnCoreCond2 = new global::System.Data.DataColumn("CoreCond2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCoreCond2);
+                this.columnCoreCond3 = new global::System.Data.DataColumn("CoreCond3", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCoreCond3);
+                this.columnStorageTemp = new global::System.Data.DataColumn("StorageTemp", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStorageTemp);
+                this.columnAttributes1 = new global::System.Data.DataColumn("Attributes1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAttributes1);
+                this.columnAttributes2 = new global::System.Data.DataColumn("Attributes2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAttributes2);
+                this.columnAttributes3 = new global::System.Data.DataColumn("Attributes3", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAttributes3);
+                this.columnAttributes4 = new global::System.Data.DataColumn("Attributes4", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAttributes4);
+                this.columnIrradiate = new global::System.Data.DataColumn("Irradiate", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIrradiate);
+                this.columnLeukoreduction = new global::System.Data.DataColumn("Leukoreduction", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLeukoreduction);
+                this.columnAttachedDoc = new global::System.Data.DataColumn("AttachedDoc", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAttachedDoc);
+                this.columnIND1 = new global::System.Data.DataColumn("IND1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIND1);
+                this.columnIND2 = new global::System.Data.DataColumn("IND2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIND2);
+                this.columnNotes_AuditTrail = new global::System.Data.DataColumn("Notes_AuditTrail", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNotes_AuditTrail);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class AllUserProductDescriptionQueryDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnICCBBAProdCodes;
+            
+            private global::System.Data.DataColumn column128;
+            
+            private global::System.Data.DataColumn columnModifier;
+            
+            private global::System.Data.DataColumn columnComponentClass;
+            
+            private global::System.Data.DataColumn columnAdditiveSolution;
+            
+            private global::System.Data.DataColumn columnAttributes;
+            
+            private global::System.Data.DataColumn columnCoreCond1;
+            
+            private global::System.Data.DataColumn columnCoreCond2;
+            
+            private global::System.Data.DataColumn columnCoreCond3;
+            
+            private global::System.Data.DataColumn columnStorageTemp;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public AllUserProductDescriptionQueryDataTable() {
+                this.TableName = "AllUserProductDescriptionQuery";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICCBBAProdCodesColumn {
+                get {
+                    return this.columnICCBBAProdCodes;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn _128Column {
+                get {
+                    return this.column128;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ModifierColumn {
+                get {
+                    return this.columnModifier;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ComponentClassColumn {
+                get {
+                    return this.columnComponentClass;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AdditiveSolutionColumn {
+                get {
+                    return this.columnAdditiveSolution;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AttributesColumn {
+                get {
+                    return this.columnAttributes;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CoreCond1Column {
+                get {
+                    return this.columnCoreCond1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CoreCond2Column {
+                get {
+                    return this.columnCoreCond2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CoreCond3Column {
+                get {
+                    return this.columnCoreCond3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StorageTempColumn {
+                get {
+                    return this.columnStorageTemp;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnICCBBAProdCodes = new global::System.Data.DataColumn("ICCBBAProdCodes", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnICCBBAProdCodes);
+                this.column128 = new global::System.Data.DataColumn("128", typeof(string), null, global::System.Data.MappingType.Element);
+                this.column128.ExtendedProperties.Add("Generator_ColumnVarNameInTable", "column128");
+                this.column128.ExtendedProperties.Add("Generator_UserColumnName", "128");
+                base.Columns.Add(this.column128);
+                this.columnModifier = new global::System.Data.DataColumn("Modifier", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnModifier);
+                this.columnComponentClass = new global::System.Data.DataColumn("ComponentClass", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnComponentClass);
+                this.columnAdditiveSolution = new global::System.Data.DataColumn("AdditiveSolution", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAdditiveSolution);
+                this.columnAttributes = new global::System.Data.DataColumn("Attributes", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAttributes);
+                this.columnCoreCond1 = new global::System.Data.DataColumn("CoreCond1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCoreCond1);
+                this.columnCoreCond2 = new global::System.Data.DataColumn("CoreCond2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCoreCond2);
+                this.columnCoreCond3 = new global::System.Data.DataColumn("CoreCond3", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCoreCond3);
+                this.columnStorageTemp = new global::System.Data.DataColumn("StorageTemp", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStorageTemp);
             }
         }
         

@@ -1,6 +1,269 @@
 namespace HemaTraxCT {
     public partial class ProductCodes : global::System.Data.DataSet {
+        private UserProductDescriptionDataTable tableUserProductDescription;
+        
+        private QuickPickListDetailQueryDataTable tableQuickPickListDetailQuery;
+        
+        private ProductDescriptionDataTable tableProductDescription;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public ProductCodes() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public UserProductDescriptionDataTable UserProductDescription {
+            get {
+                return this.tableUserProductDescription;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public QuickPickListDetailQueryDataTable QuickPickListDetailQuery {
+            get {
+                return this.tableQuickPickListDetailQuery;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public ProductDescriptionDataTable ProductDescription {
+            get {
+                return this.tableProductDescription;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "ProductCodes";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/ProductCodes.xsd";
+            this.EnforceConstraints = true;
+            this.tableUserProductDescription = new UserProductDescriptionDataTable();
+            base.Tables.Add(this.tableUserProductDescription);
+            this.tableQuickPickListDetailQuery = new QuickPickListDetailQueryDataTable();
+            base.Tables.Add(this.tableQuickPickListDetailQuery);
+            this.tableProductDescription = new ProductDescriptionDataTable();
+            base.Tables.Add(this.tableProductDescription);
+        }
+        
+        public delegate void ProductDescriptionRowChangeEventHandler(object sender, ProductDescriptionRowChangeEvent e);
+        
+        public delegate void UserProductDescriptionRowChangeEventHandler(object sender, UserProductDescriptionRowChangeEvent e);
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class ProductDescriptionDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnICCBBAProdCodes;
+            
+            private global::System.Data.DataColumn column128;
+            
+            private global::System.Data.DataColumn columnModifier;
+            
+            private global::System.Data.DataColumn columnComponentClass;
+            
+            private global::System.Data.DataColumn columnAdditiveSolution;
+            
+            private global::System.Data.DataColumn columnAttributes;
+            
+            private global::System.Data.DataColumn columnCoreCond1;
+            
+            private global::System.Data.DataColumn columnCoreCond2;
+            
+            private global::System.Data.DataColumn columnCoreCond3;
+            
+            private global::System.Data.DataColumn columnStorageTemp;
+            
+            private global::System.Data.DataColumn columnAttributes1;
+            
+            private global::System.Data.DataColumn columnAttributes2;
+            
+            private global::System.Data.DataColumn columnAttributes3;
+            
+            private global::System.Data.DataColumn columnAttributes4;
+            
+            private global::System.Data.DataColumn columnIrradiate;
+            
+            private global::System.Data.DataColumn columnLeukoreduction;
+            
+            private global::System.Data.DataColumn columnAttachedDoc;
+            
+            private global::System.Data.DataColumn columnIND1;
+            
+            private global::System.Data.DataColumn columnIND2;
+            
+            private global::System.Data.DataColumn columnNotes_AuditTrail;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProductDescriptionDataTable() {
+                this.TableName = "ProductDescription";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ICCBBAProdCodesColumn {
+                get {
+                    return this.columnICCBBAProdCodes;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn _128Column {
+                get {
+                    return this.column128;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ModifierColumn {
+                get {
+                    return this.columnModifier;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ComponentClassColumn {
+                get {
+                    return this.columnComponentClass;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AdditiveSolutionColumn {
+                get {
+                    return this.columnAdditiveSolution;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AttributesColumn {
+                get {
+                    return this.columnAttributes;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CoreCond1Column {
+                get {
+                    return this.columnCoreCond1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CoreCond2Column {
+                get {
+                    return this.columnCoreCond2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CoreCond3Column {
+                get {
+                    return this.columnCoreCond3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StorageTempColumn {
+                get {
+                    return this.columnStorageTemp;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Attributes1Column {
+                get {
+                    return this.columnAttributes1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Attributes2Column {
+                get {
+                    return this.columnAttributes2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Attributes3Column {
+                get {
+                    return this.columnAttributes3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Attributes4Column {
+                get {
+                    return this.columnAttributes4;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IrradiateColumn {
+                get {
+                    return this.columnIrradiate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LeukoreductionColumn {
+                get {
+                    return this.columnLeukoreduction;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AttachedDocColumn {
+                get {
+                    return this.columnAttachedDoc;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IND1Column {
+                get {
+                    return this.columnIND1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IND2Column {
+                get {
+                    return this.columnIND2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Notes_AuditTrailColumn {
+                get {
+                    return this.columnNotes_AuditTrail;
+                }
+            }
+            
+            public event ProductDescriptionRowChangeEventHandler bo;
+            
+            public event ProductDescriptionRowChangeEventHandler bp;
+            
+            public event ProductDescriptionRowChangeEventHandler bq;
+            
+            public event ProductDescriptionRowChangeEventHandler br;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
