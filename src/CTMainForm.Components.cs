@@ -712,6 +712,7 @@ namespace HemaTraxCT
             this.dtpCollectionDateTime.Location = new System.Drawing.Point(130, 280);
             this.dtpCollectionDateTime.Name = "dtpCollectionDateTime";
             this.dtpCollectionDateTime.Size = new System.Drawing.Size(220, 20);
+            this.dtpCollectionDateTime.ValueChanged += new System.EventHandler(this.cbCollectionDateTime_CheckedChanged);
             // 
             // cbPreservation
             // 
@@ -749,6 +750,7 @@ namespace HemaTraxCT
             this.dtpExpirationDateTime.Location = new System.Drawing.Point(130, 334);
             this.dtpExpirationDateTime.Name = "dtpExpirationDateTime";
             this.dtpExpirationDateTime.Size = new System.Drawing.Size(220, 20);
+            this.dtpExpirationDateTime.ValueChanged += new System.EventHandler(this.rbExpCustom_CheckedChanged);
             // 
             // gbExpiration
             // 

@@ -76,7 +76,8 @@ namespace HemaTraxCT
         }
 
         /// <summary>
-        /// Puts every field of the main tab into its label variable.
+        /// Puts every field of the main tab into its label variable; the dates reach the label
+        /// through their own handlers.
         /// </summary>
         private void PushVariables()
         {
@@ -95,9 +96,6 @@ namespace HemaTraxCT
             UpdatePrintVariable("EB_StorageMedium", cbStorageMedium.Text);
             UpdatePrintVariable("FinP", cbFinP.Checked ? tbFinP.Text + @"000000" : "");
             UpdatePrintVariable("LL_Div1", tbPackCode.Text);
-            SetCollectionDateTime();
-            SetPreservationDateTime();
-            SetExpirationDateTime();
         }
 
         private void GetTZAbbr()
