@@ -51,7 +51,7 @@ namespace HemaTraxCT.Tests
                     Assert.Equal("W9999", app.Get<ToolStripTextBox>("txtDIDFIN").Text);
                     Assert.Equal("000042", app.Get<ToolStripTextBox>("txtDIDSerialized").Text);
                     app.Click("btnGenerateDID");
-                    app.Leave("txtScanDID");
+                    app.Leave("txtScanDID"); // as the Tab that the button sends, which needs a focused desktop window
                     Assert.Equal("=W99992600004207", app.Variable("UL_Scan"));
                     Assert.Contains("Serialized No. Changed: Serialized Number: ''000042''", App.Activities());
                 }
