@@ -109,6 +109,10 @@ namespace HemaTraxCT
         private System.Windows.Forms.Button btnRunPrintLogReport;
         private System.Windows.Forms.Label lblAddProductCode;
         private System.Windows.Forms.Button btnAddQPProductCode;
+        private System.Windows.Forms.BindingSource collection_FacilityBindingSource;
+        private System.Windows.Forms.BindingNavigator bnCollectionFacility;
+        private System.Windows.Forms.BindingSource processing_FacilityBindingSource;
+        private System.Windows.Forms.BindingNavigator bnProcessingFacility;
         private System.Windows.Forms.Label lblFirstName;
         private System.Windows.Forms.Label lblLastName;
         private System.Windows.Forms.Label lblPassword;
@@ -254,8 +258,12 @@ namespace HemaTraxCT
             this.lblAddProductCode = new System.Windows.Forms.Label();
             this.tbAddProductCode = new System.Windows.Forms.TextBox();
             this.btnAddQPProductCode = new System.Windows.Forms.Button();
+            this.collection_FacilityBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.bnCollectionFacility = new System.Windows.Forms.BindingNavigator(true);
             this.dCollectionTable = new System.Windows.Forms.DataGridView();
             this.collectionCenterorRegistryDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.processing_FacilityBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.bnProcessingFacility = new System.Windows.Forms.BindingNavigator(true);
             this.dProcessTable = new System.Windows.Forms.DataGridView();
             this.processingLabNameDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dgUserLogin = new System.Windows.Forms.DataGridView();
@@ -299,10 +307,16 @@ namespace HemaTraxCT
             this.gbExpiration.SuspendLayout();
             this.gbProductCodeType.SuspendLayout();
             this.gbFinP.SuspendLayout();
+            this.bnCollectionFacility.SuspendLayout();
+            this.bnProcessingFacility.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pbLabelPreview)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgPrintLog)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dUserProductCodes)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.collection_FacilityBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bnCollectionFacility)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dCollectionTable)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.processing_FacilityBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bnProcessingFacility)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dProcessTable)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgUserLogin)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.userLoginBindingSource)).BeginInit();
@@ -494,7 +508,9 @@ namespace HemaTraxCT
             // 
             // tabFacilities
             // 
+            this.tabFacilities.Controls.Add(this.bnCollectionFacility);
             this.tabFacilities.Controls.Add(this.dCollectionTable);
+            this.tabFacilities.Controls.Add(this.bnProcessingFacility);
             this.tabFacilities.Controls.Add(this.dProcessTable);
             this.tabFacilities.Text = "Facilities";
             this.tabFacilities.UseVisualStyleBackColor = true;
@@ -1102,6 +1118,7 @@ namespace HemaTraxCT
             // 
             // dUserProductCodes
             // 
+            this.dUserProductCodes.AllowUserToAddRows = false;
             this.dUserProductCodes.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.iCCBBAProdCodesDataGridViewTextBoxColumn});
             this.dUserProductCodes.DataMember = "UserProductDescription";
@@ -1141,16 +1158,29 @@ namespace HemaTraxCT
             this.btnAddQPProductCode.Size = new System.Drawing.Size(120, 24);
             this.btnAddQPProductCode.Click += new System.EventHandler(this.btnAddQPProductCode_Click);
             // 
+            // collection_FacilityBindingSource
+            // 
+            this.collection_FacilityBindingSource.DataMember = "Collection_Facility";
+            this.collection_FacilityBindingSource.DataSource = this.hemaTraxCTFacilitiesDataSet3;
+            // 
+            // bnCollectionFacility
+            // 
+            this.bnCollectionFacility.BindingSource = this.collection_FacilityBindingSource;
+            this.bnCollectionFacility.Dock = System.Windows.Forms.DockStyle.None;
+            this.bnCollectionFacility.Location = new System.Drawing.Point(6, 6);
+            this.bnCollectionFacility.Name = "bnCollectionFacility";
+            this.bnCollectionFacility.Size = new System.Drawing.Size(470, 25);
+            // 
             // dCollectionTable
             // 
+            this.dCollectionTable.AllowUserToAddRows = false;
             this.dCollectionTable.AutoGenerateColumns = false;
             this.dCollectionTable.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.collectionCenterorRegistryDataGridViewTextBoxColumn});
-            this.dCollectionTable.DataMember = "Collection_Facility";
-            this.dCollectionTable.DataSource = this.hemaTraxCTFacilitiesDataSet3;
-            this.dCollectionTable.Location = new System.Drawing.Point(6, 6);
+            this.dCollectionTable.DataSource = this.collection_FacilityBindingSource;
+            this.dCollectionTable.Location = new System.Drawing.Point(6, 34);
             this.dCollectionTable.Name = "dCollectionTable";
-            this.dCollectionTable.Size = new System.Drawing.Size(470, 560);
+            this.dCollectionTable.Size = new System.Drawing.Size(470, 532);
             this.dCollectionTable.CellBeginEdit += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dCollectionTable_CellBeginEdit);
             this.dCollectionTable.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dCollectionTable_CellEndEdit);
             this.dCollectionTable.RowHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dCollectionTable_RowHeaderMouseClick);
@@ -1162,16 +1192,29 @@ namespace HemaTraxCT
             this.collectionCenterorRegistryDataGridViewTextBoxColumn.HeaderText = "Collection Facility";
             this.collectionCenterorRegistryDataGridViewTextBoxColumn.Name = "collectionCenterorRegistryDataGridViewTextBoxColumn";
             // 
+            // processing_FacilityBindingSource
+            // 
+            this.processing_FacilityBindingSource.DataMember = "Processing_Facility";
+            this.processing_FacilityBindingSource.DataSource = this.hemaTraxCTFacilitiesDataSet3;
+            // 
+            // bnProcessingFacility
+            // 
+            this.bnProcessingFacility.BindingSource = this.processing_FacilityBindingSource;
+            this.bnProcessingFacility.Dock = System.Windows.Forms.DockStyle.None;
+            this.bnProcessingFacility.Location = new System.Drawing.Point(490, 6);
+            this.bnProcessingFacility.Name = "bnProcessingFacility";
+            this.bnProcessingFacility.Size = new System.Drawing.Size(470, 25);
+            // 
             // dProcessTable
             // 
+            this.dProcessTable.AllowUserToAddRows = false;
             this.dProcessTable.AutoGenerateColumns = false;
             this.dProcessTable.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.processingLabNameDataGridViewTextBoxColumn});
-            this.dProcessTable.DataMember = "Processing_Facility";
-            this.dProcessTable.DataSource = this.hemaTraxCTFacilitiesDataSet3;
-            this.dProcessTable.Location = new System.Drawing.Point(490, 6);
+            this.dProcessTable.DataSource = this.processing_FacilityBindingSource;
+            this.dProcessTable.Location = new System.Drawing.Point(490, 34);
             this.dProcessTable.Name = "dProcessTable";
-            this.dProcessTable.Size = new System.Drawing.Size(470, 560);
+            this.dProcessTable.Size = new System.Drawing.Size(470, 532);
             this.dProcessTable.CellBeginEdit += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dProcessTable_CellBeginEdit);
             this.dProcessTable.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dProcessTable_CellEndEdit);
             this.dProcessTable.RowHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dProcessTable_RowHeaderMouseClick);
@@ -1429,10 +1472,18 @@ namespace HemaTraxCT
             ((System.ComponentModel.ISupportInitialize)(this.pbLabelPreview)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgPrintLog)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dUserProductCodes)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.collection_FacilityBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bnCollectionFacility)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dCollectionTable)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.processing_FacilityBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bnProcessingFacility)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dProcessTable)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgUserLogin)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.userLoginBindingSource)).EndInit();
+            this.bnProcessingFacility.ResumeLayout(false);
+            this.bnProcessingFacility.PerformLayout();
+            this.bnCollectionFacility.ResumeLayout(false);
+            this.bnCollectionFacility.PerformLayout();
             this.gbFinP.ResumeLayout(false);
             this.gbFinP.PerformLayout();
             this.gbProductCodeType.ResumeLayout(false);

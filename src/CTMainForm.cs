@@ -194,6 +194,8 @@ namespace HemaTraxCT
 
         private void bnSaveChanges_Click(object sender, EventArgs e)
         {
+            collection_FacilityBindingSource.EndEdit();
+            processing_FacilityBindingSource.EndEdit();
             UpdateDB();
             FillDB();
         }

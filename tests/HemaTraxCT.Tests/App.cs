@@ -183,6 +183,15 @@ namespace HemaTraxCT.Tests
             return rows;
         }
 
+        public static void Execute(string database, string sql)
+        {
+            using (SqliteConnection connection = new SqliteConnection("Data Source=" + database))
+            {
+                connection.Open();
+                new SqliteCommand(sql, connection).ExecuteNonQuery();
+            }
+        }
+
         public static List<string> Activities()
         {
             return Query(ActivityDatabase, "SELECT Activity || ': ' || ActivityMsg FROM ActivityLog ORDER BY ID").Rows.Cast<DataRow>().Select(r => (string)r[0]).ToList();
