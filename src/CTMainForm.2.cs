@@ -440,7 +440,7 @@ namespace HemaTraxCT
         /// </summary>
         private void setUserLoginColor()
         {
-            userLoginBindingSource.Sort = "Inactive , userLastName";
+            userLoginBindingSource.Sort = "Inactive , UserLastName";
             foreach (DataGridViewRow row in dgUserLogin.Rows)
             {
                 bool inactive = Convert.ToBoolean(row.Cells["Inactive"].Value);
@@ -451,7 +451,7 @@ namespace HemaTraxCT
                 else
                     row.DefaultCellStyle.BackColor = Color.White;
             }
-            userLoginBindingSource.Sort = "Inactive , userLastName";
+            userLoginBindingSource.Sort = "Inactive , UserLastName";
         }
 
         private void activityLogTimeoutSet()

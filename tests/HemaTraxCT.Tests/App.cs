@@ -54,6 +54,7 @@ namespace HemaTraxCT.Tests
         public readonly List<string> Messages = new List<string>();
         public CTMainForm Main;
         private readonly List<Func<Form, bool>> answers = new List<Func<Form, bool>>();
+        private bool answering;
         private readonly System.Windows.Forms.Timer responder = new System.Windows.Forms.Timer { Interval = 50 };
 
         public App(string user = "AdminSite", string password = "admin", string folder = null)
@@ -94,7 +95,10 @@ namespace HemaTraxCT.Tests
             {
                 if (!(form is T))
                     return false;
-                answer((T)form);
+                // Runs from the message loop, not inside the responder's tick: Mono does not tick a
+                // timer again while its tick runs, so a message box the answer opens would stay open.
+                answering = true;
+                form.BeginInvoke((Action)(() => { try { answer((T)form); } finally { answering = false; } }));
                 return true;
             });
         }
@@ -110,6 +114,8 @@ namespace HemaTraxCT.Tests
                 top.Close();
                 return;
             }
+            if (answering)
+                return;
             Func<Form, bool> answer = answers.FirstOrDefault(a => a(top) || false);
             if (answer != null)
                 answers.Remove(answer);
