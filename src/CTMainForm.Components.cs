@@ -1166,6 +1166,7 @@ namespace HemaTraxCT
             // bnCollectionFacility
             // 
             this.bnCollectionFacility.BindingSource = this.collection_FacilityBindingSource;
+            this.bnCollectionFacility.DeleteItem.Visible = false;
             this.bnCollectionFacility.Dock = System.Windows.Forms.DockStyle.None;
             this.bnCollectionFacility.Location = new System.Drawing.Point(6, 6);
             this.bnCollectionFacility.Name = "bnCollectionFacility";
@@ -1200,6 +1201,7 @@ namespace HemaTraxCT
             // bnProcessingFacility
             // 
             this.bnProcessingFacility.BindingSource = this.processing_FacilityBindingSource;
+            this.bnProcessingFacility.DeleteItem.Visible = false;
             this.bnProcessingFacility.Dock = System.Windows.Forms.DockStyle.None;
             this.bnProcessingFacility.Location = new System.Drawing.Point(490, 6);
             this.bnProcessingFacility.Name = "bnProcessingFacility";
