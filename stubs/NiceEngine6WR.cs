@@ -82,14 +82,13 @@ namespace NiceEngine6WR
         }
 
         // Writes one file for each label printed, named after the printer and the count.
-        public string Print()
+        public void Print()
         {
             string printer = string.IsNullOrEmpty(PrinterName) ? "NoPrinter" : string.Concat(PrinterName.Split(Path.GetInvalidFileNameChars()));
             int count = 1;
             while (File.Exists(PrintFileName(printer, count)))
                 count++;
             File.WriteAllLines(PrintFileName(printer, count), new[] { "Label = " + FileName, "Printer = " + PrinterName }.Concat(Lines()));
-            return PrintFileName(printer, count);
         }
 
         public void Close()
