@@ -365,6 +365,12 @@ namespace HemaTraxCT
 				LabelFileName = ofdCustomLabel.FileName;
 				LabelIntf = new WRLabel(LabelFileName);
 				PushVariables();
+				SetCollectionDateTime();
+				SetPreservationDateTime();
+				SetExpirationDateTime();
+				rbStandard_CheckedChanged(sender, e);
+				rbLicensedProduct_CheckedChanged(sender, e);
+				rbInvestigationalDrug_CheckedChanged(sender, e);
 				UpdateLabelPreview();
 				UpdateSelectedPrinter();
 			}

@@ -96,6 +96,12 @@ namespace HemaTraxCT.Tests
                     string custom = Path.GetFullPath("Custom.lbl");
                     File.WriteAllText(custom, "");
                     app.Get<TextBox>("tbDonorNumber").Text = "D-77";
+                    app.Get<CheckBox>("cbCollectionDateTime").Checked = true;
+                    app.Get<DateTimePicker>("dtpCollectionDateTime").Value = new DateTime(2026, 3, 9, 9, 0, 0);
+                    app.Get<CheckBox>("cbPreservation").Checked = true;
+                    app.Get<DateTimePicker>("dtpPreservation").Value = new DateTime(2026, 3, 10, 14, 30, 0);
+                    app.Get<RadioButton>("rbExp48").Checked = true;
+                    app.Get<RadioButton>("rbInvestigationalDrug").Checked = true;
                     OpenFileDialog dialog = app.Get<OpenFileDialog>("ofdCustomLabel");
                     app.When<Form>(open =>
                     {
@@ -105,6 +111,10 @@ namespace HemaTraxCT.Tests
                     app.Click("mnuCustom");
                     Assert.Equal(custom, app.Get<NiceEngine6WR.WRLabel>("LabelIntf").FileName);
                     Assert.Equal("D-77", app.Variable("UL_DonorNumber"));
+                    Assert.Equal("09", app.Variable("UL_CDate"));
+                    Assert.Equal("10", app.Variable("UL_PDate"));
+                    Assert.Equal("12/03/2026 14", app.Variable("LR_EDate") + "/" + app.Variable("LR_EMonth") + "/" + app.Variable("LR_EYear") + " " + app.Variable("LR_EHour"));
+                    Assert.Equal("Investigational Drug", app.Variable("LL_ProductCodeType"));
                 }
             });
         }
