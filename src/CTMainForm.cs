@@ -198,6 +198,8 @@ namespace HemaTraxCT
             processing_FacilityBindingSource.EndEdit();
             UpdateDB();
             FillDB();
+            collection_FacilityTableAdapter.Fill(hemaTraxCTFacilitiesDataSet3.Collection_Facility);
+            processing_FacilityTableAdapter.Fill(hemaTraxCTFacilitiesDataSet3.Processing_Facility);
         }
 
         private void btnAddQPProductCode_Click(object sender, EventArgs e)

@@ -91,12 +91,17 @@ namespace HemaTraxCT.Tests
                     app.Tab("tabFacilities");
                     Assert.Equal(Column(sql), Shown(app, grid, column));
                     app.Get<BindingNavigator>(navigator).AddNewItem.PerformClick();
-                    EditCell(app, grid, Column(sql).Length, column, "Hillside Eye Bank");
+                    int row = Column(sql).Length;
+                    EditCell(app, grid, row, column, "Hillside Eye Bank");
+                    app.Click("bnSaveChanges");
+                    Assert.Equal("Hillside Eye Bank", Column(sql).Last());
+                    // Saved again after a rename: the saved row carries its real ID.
+                    EditCell(app, grid, row, column, "Hillside Eye Bank North");
                     app.Click("bnSaveChanges");
                     app.Tab("rtbCorneaTrax");
-                    Assert.Contains("Hillside Eye Bank", Items(app, combo));
+                    Assert.Contains("Hillside Eye Bank North", Items(app, combo));
                     Assert.DoesNotContain("", Column(sql));
-                    Assert.Equal("Hillside Eye Bank", Column(sql).Last());
+                    Assert.Equal("Hillside Eye Bank North", Column(sql).Last());
                     Assert.Empty(app.Messages);
                 }
             });
@@ -114,10 +119,10 @@ namespace HemaTraxCT.Tests
                     app.Tab("tabFacilities");
                     int row = System.Array.IndexOf(Shown(app, grid, column), "Not Selected");
                     EditCell(app, grid, row, column, "Nowhere");
+                    Assert.True(app.Get<DataGridView>(grid).Rows[row].Cells[column].ReadOnly);
                     app.Click("bnSaveChanges");
                     Assert.Equal(new[] { "You may not remove the option 'Not Selected' from the list." }, app.Messages);
                     Assert.Equal("Not Selected", Shown(app, grid, column)[row]);
-                    Assert.True(app.Get<DataGridView>(grid).Rows[row].Cells[column].ReadOnly);
                     Assert.Contains("Not Selected", Column(sql));
                     Assert.DoesNotContain("Nowhere", Column(sql));
                 }
