@@ -372,6 +372,7 @@ namespace HemaTraxCT
             string dateGrab = DateTime.Now.Date.ToString(@"MM-dd-yyyy");
             string timeGrab = DateTime.Now.ToString("HH:mm:ss tt");
             string activityGrab = "User Made Active";
+            string activityMsg = @"User: ''" + dgUserLogin.Rows[dgUserLogin.CurrentCell.RowIndex].Cells["userFirstNameDataGridViewTextBoxColumn"].Value.ToString() + " " + dgUserLogin.Rows[dgUserLogin.CurrentCell.RowIndex].Cells["userLastNameDataGridViewTextBoxColumn"].Value.ToString() + "''";
             // This branch runs when the user is currently active, so it handles deactivation.
             if (Convert.ToBoolean(dgUserLogin.Rows[dgUserLogin.CurrentCell.RowIndex].Cells["Inactive"].Value) != true)
             {
@@ -425,7 +426,6 @@ namespace HemaTraxCT
                 dgUserLogin.Rows[dgUserLogin.CurrentCell.RowIndex].Cells["Inactive"].Value = 0;
             }
 
-            string activityMsg = @"User: ''" + dgUserLogin.Rows[dgUserLogin.CurrentCell.RowIndex].Cells["userFirstNameDataGridViewTextBoxColumn"].Value.ToString() + " " + dgUserLogin.Rows[dgUserLogin.CurrentCell.RowIndex].Cells["userLastNameDataGridViewTextBoxColumn"].Value.ToString() + "''";
             WriteActivityLog(userNameGrab, dateGrab, timeGrab, activityGrab, activityMsg);
             // EndEdit commits the grid value to the DataSet before Update writes it to the
             // database.

@@ -110,6 +110,8 @@ namespace HemaTraxCT.Tests
             Run(app =>
             {
                 AddUser(app, "Jane", "Doe", "1", "pw1");
+                // Sorted after Jane while she is active and before her once she is not.
+                AddUser(app, "Bob", "Lee", "1", "pw2");
                 Select(app, "DoeJane");
                 app.Click("btnInactive");
                 Assert.Equal(true, UserField("DoeJane", "Inactive"));
