@@ -214,6 +214,9 @@ namespace HemaTraxCT.Tests
                 for (int i = 0; i < 50 && logins() < 2; i++)
                     App.Pump();
                 Assert.Equal(2, logins());
+                // The window manager restores the window a moment after the program asks.
+                for (int i = 0; i < 50 && app.Main.WindowState != FormWindowState.Normal; i++)
+                    App.Pump();
                 Assert.Equal(FormWindowState.Normal, app.Main.WindowState);
                 Assert.Equal("rtbCorneaTrax", app.Get<TabControl>("tabUserLogin").SelectedTab.Name);
             });
