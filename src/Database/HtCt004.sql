@@ -14,7 +14,7 @@ CREATE TABLE UserLogin (
     Inactive BOOLEAN NOT NULL DEFAULT FALSE
 );
 INSERT INTO UserLogin (UserFirstName, UserLastName, SecurityLevel, Password, UserName, PDate)
-VALUES ('Site', 'Admin', 3, 'admin', 'AdminSite', '12-13-2026');
+VALUES ('Site', 'Admin', 3, 'admin', 'AdminSite', strftime('%m-%d-%Y', 'now', 'localtime'));
 
 CREATE TABLE Collection_Facility (
     ID INTEGER PRIMARY KEY AUTOINCREMENT,
