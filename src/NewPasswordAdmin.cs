@@ -22,7 +22,7 @@ namespace HemaTraxCT
 
         private void btnPasswordSave_Click(object sender, EventArgs e)
         {
-            if (tbNewPassword.Text != UserLogin.pword)
+            if (tbNewPassword.Text != CTMainForm.UserPassword)
             {
                 if (tbNewPassword.Text == tbConfirmNewPassword.Text)
                 {
@@ -56,6 +56,7 @@ namespace HemaTraxCT
                         myaccesscommand.Parameters.AddWithValue("@OldPassword", pword ?? string.Empty);
                         myaccesscommand.ExecuteNonQuery();
                         conn.Close();
+                        CTMainForm.UserPassword = newpass;
 
                         activityLogAdminChangePass();
                     }

@@ -59,8 +59,8 @@ namespace HemaTraxCT.Tests
             return App.Query(App.Database, "SELECT " + column + " FROM UserLogin WHERE UserName = '" + userName + "'").Rows[0][0];
         }
 
-        /// <summary>Clicks Reset Password for the selected row; the dialog saves each new/confirm pair, then exits.</summary>
-        private static void ResetPassword(App app, params string[] newAndConfirm)
+        /// <summary>Clicks Reset Password for the selected row; the dialog saves each new/confirm pair, then the level if one is given, then exits.</summary>
+        private static void ResetPassword(App app, string level, params string[] newAndConfirm)
         {
             app.When<NewPasswordAdmin>(form =>
             {
@@ -69,6 +69,11 @@ namespace HemaTraxCT.Tests
                     App.Get<TextBox>(form, "tbNewPassword").Text = newAndConfirm[i];
                     App.Get<TextBox>(form, "tbConfirmNewPassword").Text = newAndConfirm[i + 1];
                     App.Get<Button>(form, "btnPasswordSave").PerformClick();
+                }
+                if (level != null)
+                {
+                    App.Get<ComboBox>(form, "cbUserSecurityLevel").Text = level;
+                    App.Get<Button>(form, "btnSecurityLevel").PerformClick();
                 }
                 App.Get<Button>(form, "btnExit").PerformClick();
             });
@@ -167,11 +172,12 @@ namespace HemaTraxCT.Tests
             {
                 AddUser(app, "Jane", "Doe", "1", "pw1");
                 Select(app, "DoeJane");
-                ResetPassword(app, "pw2", "pw2");
+                ResetPassword(app, "2", "pw2", "pw2");
                 app.Login("DoeJane", "pw1");
                 LogOutAndIn(app, "DoeJane", "pw2");
                 Assert.Equal(new[] { "Invalid user name or password." }, app.Messages);
                 Assert.Equal("Jane Doe", app.Get<Label>("lblUserName").Text);
+                Assert.Equal("2", app.Get<Label>("lblSecurityLevel").Text);
                 Assert.Contains("Password Changed by Admin: User 'Jane Doe' Admin 'Site Admin'", App.Activities());
             });
         }
@@ -182,7 +188,7 @@ namespace HemaTraxCT.Tests
             Run(app =>
             {
                 Select(app, "AdminSite");
-                ResetPassword(app, "admin", "admin", "new1", "new2");
+                ResetPassword(app, null, "admin", "admin", "new1", "new2");
                 Assert.Equal(new[] { "New password must be different than previous password", "Password does not match" }, app.Messages);
                 Assert.Equal("admin", UserField("AdminSite", "Password"));
             });
