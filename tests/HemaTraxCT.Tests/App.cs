@@ -55,6 +55,7 @@ namespace HemaTraxCT.Tests
         public CTMainForm Main;
         private readonly List<Func<Form, bool>> answers = new List<Func<Form, bool>>();
         private bool answering;
+        private Form closedBox;
         private readonly System.Windows.Forms.Timer responder = new System.Windows.Forms.Timer { Interval = 50 };
 
         public App(string user = "AdminSite", string password = "admin", string folder = null)
@@ -110,7 +111,10 @@ namespace HemaTraxCT.Tests
                 return;
             if (top.GetType().Name == "MessageBoxForm")
             {
-                Messages.Add((string)top.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(top));
+                // A closed box can still be visible at the next tick: note it once.
+                if (top != closedBox)
+                    Messages.Add((string)top.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(top));
+                closedBox = top;
                 top.Close();
                 return;
             }
