@@ -581,11 +581,11 @@ namespace HemaTraxCT
 				if (Directory.Exists("C:\\ProgramData\\CorneaTrax\\") == false)
 				{
 					Directory.CreateDirectory("C:\\ProgramData\\CorneaTrax\\");
-					File.Create("C:\\ProgramData\\CorneaTrax\\Lcl.cfg");
+					File.Create("C:\\ProgramData\\CorneaTrax\\Lcl.cfg").Close();
 				}
 				if (File.Exists("C:\\ProgramData\\CorneaTrax\\Lcl.cfg") == false)
 				{
-					File.Create("C:\\ProgramData\\CorneaTrax\\Lcl.cfg");
+					File.Create("C:\\ProgramData\\CorneaTrax\\Lcl.cfg").Close();
 				}
 			}
 			catch (System.Exception)
@@ -627,11 +627,11 @@ namespace HemaTraxCT
 				if (Directory.Exists("C:\\ProgramData\\CorneaTrax\\") == false)
 				{
 					Directory.CreateDirectory("C:\\ProgramData\\CorneaTrax\\");
-					File.Create("C:\\ProgramData\\CorneaTrax\\Lcl.cfg");
+					File.Create("C:\\ProgramData\\CorneaTrax\\Lcl.cfg").Close();
 				}
 				if (File.Exists("C:\\ProgramData\\CorneaTrax\\Lcl.cfg") == false)
 				{
-					File.Copy("C:\\ProgramData\\CorneaTrax\\Lcl.cfg", "C:\\ProgramData\\CorneaTrax\\Lcl.cfg");
+					File.Create("C:\\ProgramData\\CorneaTrax\\Lcl.cfg").Close();
 				}
 			}
 			catch (System.Exception exp)
@@ -650,7 +650,7 @@ namespace HemaTraxCT
 					readVariablesFrostedYear = reader.ReadLine();
 					readVariablesToDIDFlag = reader.ReadLine();
 					readVariablesToPrinter = reader.ReadLine();
-					activityThresholdValue = Convert.ToInt32(reader.ReadLine());
+					int.TryParse(reader.ReadLine(), out activityThresholdValue);
 					readVariablestbPasswordExp = reader.ReadLine();
 					readVariablestbFrozen = reader.ReadLine();
 					readVariablestbHypothermic = reader.ReadLine();
