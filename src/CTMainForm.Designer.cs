@@ -103,8 +103,8 @@ namespace HemaTraxCT
 					UpdatePrintVariable("LR_ExpBarcode", dtpPreservation.Value.AddYears(10).ToString(SetExpirationDateTimeYearEnc + "yy" + SetExpirationDateTimeTempforYear + "2359"));
 
 					//Set the expiration date to GMT
-					SetExpirationDateTimeGMT = dtpPreservation.Value.AddYears(10).ToUniversalTime();
-					UpdatePrintVariable("LR_GMTEDateTime", SetExpirationDateTimeGMT.ToString("'('dd MM, yyyy   23:59 'UTC)'"));
+					SetExpirationDateTimeGMT = dtpPreservation.Value.AddYears(10).Date.AddHours(23).AddMinutes(59).ToUniversalTime();
+					UpdatePrintVariable("LR_GMTEDateTime", SetExpirationDateTimeGMT.ToString("'('dd MM, yyyy   HH:mm 'UTC)'"));
 				}
 
 				if (rbNoExpiration.Checked == true)
@@ -164,10 +164,10 @@ namespace HemaTraxCT
 					UpdatePrintVariable("LR_ExpBarcode", dtpPreservation.Value.AddDays(14).ToString(SetExpirationDateTimeYearEnc + "yy" + SetExpirationDateTimeTempforYear + "2359"));
 
 					//Set the expiration date to GMT
-					SetExpirationDateTimeGMT = dtpPreservation.Value.AddDays(14).ToUniversalTime();
-					dtpExpirationDateTime.Value = SetExpirationDateTimeGMT;
+					SetExpirationDateTimeGMT = dtpPreservation.Value.AddDays(14).Date.AddHours(23).AddMinutes(59).ToUniversalTime();
+					dtpExpirationDateTime.Value = SetExpirationDateTimeGMT.ToLocalTime();
 
-					UpdatePrintVariable("LR_GMTEDateTime", SetExpirationDateTimeGMT.ToString("'('dd MM, yyyy   23:59 'UTC)'"));
+					UpdatePrintVariable("LR_GMTEDateTime", SetExpirationDateTimeGMT.ToString("'('dd MM, yyyy   HH:mm 'UTC)'"));
 				}
 
 
@@ -192,9 +192,9 @@ namespace HemaTraxCT
 					UpdatePrintVariable("LR_ExpBarcode", dtpPreservation.Value.AddYears(1).ToString(SetExpirationDateTimeYearEnc + "yy" + SetExpirationDateTimeTempforYear + "2359"));
 
 					//Set the expiration date to GMT
-					SetExpirationDateTimeGMT = dtpPreservation.Value.AddYears(1).ToUniversalTime();
-					dtpExpirationDateTime.Value = SetExpirationDateTimeGMT;
-					UpdatePrintVariable("LR_GMTEDateTime", SetExpirationDateTimeGMT.ToString("'('dd MM, yyyy   23:59 'UTC)'"));
+					SetExpirationDateTimeGMT = dtpPreservation.Value.AddYears(1).Date.AddHours(23).AddMinutes(59).ToUniversalTime();
+					dtpExpirationDateTime.Value = SetExpirationDateTimeGMT.ToLocalTime();
+					UpdatePrintVariable("LR_GMTEDateTime", SetExpirationDateTimeGMT.ToString("'('dd MM, yyyy   HH:mm 'UTC)'"));
 				}
 
 
@@ -219,9 +219,9 @@ namespace HemaTraxCT
 					UpdatePrintVariable("LR_ExpBarcode", dtpPreservation.Value.AddYears(2).ToString(SetExpirationDateTimeYearEnc + "yy" + SetExpirationDateTimeTempforYear + "2359"));
 
 					//Set the expiration date to GMT
-					SetExpirationDateTimeGMT = dtpPreservation.Value.AddYears(2).ToUniversalTime();
-					dtpExpirationDateTime.Value = SetExpirationDateTimeGMT;
-					UpdatePrintVariable("LR_GMTEDateTime", SetExpirationDateTimeGMT.ToString("'('dd MM, yyyy   23:59 'UTC)'"));
+					SetExpirationDateTimeGMT = dtpPreservation.Value.AddYears(2).Date.AddHours(23).AddMinutes(59).ToUniversalTime();
+					dtpExpirationDateTime.Value = SetExpirationDateTimeGMT.ToLocalTime();
+					UpdatePrintVariable("LR_GMTEDateTime", SetExpirationDateTimeGMT.ToString("'('dd MM, yyyy   HH:mm 'UTC)'"));
 				}
 
 
@@ -246,9 +246,9 @@ namespace HemaTraxCT
 					UpdatePrintVariable("LR_ExpBarcode", dtpPreservation.Value.AddYears(5).ToString(SetExpirationDateTimeYearEnc + "yy" + SetExpirationDateTimeTempforYear + "2359"));
 
 					//Set the expiration date to GMT
-					SetExpirationDateTimeGMT = dtpPreservation.Value.AddYears(5).ToUniversalTime();
-					dtpExpirationDateTime.Value = SetExpirationDateTimeGMT;
-					UpdatePrintVariable("LR_GMTEDateTime", SetExpirationDateTimeGMT.ToString("'('dd MM, yyyy   23:59 'UTC)'"));
+					SetExpirationDateTimeGMT = dtpPreservation.Value.AddYears(5).Date.AddHours(23).AddMinutes(59).ToUniversalTime();
+					dtpExpirationDateTime.Value = SetExpirationDateTimeGMT.ToLocalTime();
+					UpdatePrintVariable("LR_GMTEDateTime", SetExpirationDateTimeGMT.ToString("'('dd MM, yyyy   HH:mm 'UTC)'"));
 
 				}
 

@@ -59,31 +59,44 @@ namespace HemaTraxCT.Tests
         }
 
         [Theory]
-        [InlineData("rbExpCustom", "05/06/2027 08", "")]
-        [InlineData("rbExp48", "12/03/2026 14", "")]
-        [InlineData("rbExp14Day", "24/03/2026 23", "")]
-        [InlineData("rbExp1Year", "10/03/2027 23", "")]
-        [InlineData("rbExp2Year", "10/03/2028 23", "")]
-        [InlineData("rbExp5Year", "10/03/2031 23", "")]
-        [InlineData("rbExp10Year", "10/03/2036 23", "")]
-        [InlineData("rbNoExpiration", "// ", "No Expiration")]
-        [InlineData("rbInfuse48", "// ", "Infuse Within 48 Hours of Collection or as Soon as Feasible")]
-        public void EachExpirationChoiceFillsTheExpiryFromThePreservationDate(string choice, string expiry, string noExpiration)
+        [InlineData("rbExpCustom", "05/06/2027 08", "(04 06, 2027   23:15 UTC)", "")]
+        [InlineData("rbExp48", "12/03/2026 14", "(12 03, 2026   05:30 UTC)", "")]
+        [InlineData("rbExp14Day", "24/03/2026 23", "(24 03, 2026   14:59 UTC)", "")]
+        [InlineData("rbExp1Year", "10/03/2027 23", "(10 03, 2027   14:59 UTC)", "")]
+        [InlineData("rbExp2Year", "10/03/2028 23", "(10 03, 2028   14:59 UTC)", "")]
+        [InlineData("rbExp5Year", "10/03/2031 23", "(10 03, 2031   14:59 UTC)", "")]
+        [InlineData("rbExp10Year", "10/03/2036 23", "(10 03, 2036   14:59 UTC)", "")]
+        [InlineData("rbNoExpiration", "// ", "", "No Expiration")]
+        [InlineData("rbInfuse48", "// ", "", "Infuse Within 48 Hours of Collection or as Soon as Feasible")]
+        public void EachExpirationChoiceFillsTheExpiryFromThePreservationDate(string choice, string expiry, string utc, string noExpiration)
         {
-            Ui.Run(() =>
+            // Nine hours ahead of UTC all year, so the UTC line differs from the local time.
+            string zone = Environment.GetEnvironmentVariable("TZ");
+            Environment.SetEnvironmentVariable("TZ", "Asia/Tokyo");
+            TimeZoneInfo.ClearCachedData();
+            try
             {
-                using (App app = new App())
+                Ui.Run(() =>
                 {
-                    app.Get<CheckBox>("cbPreservation").Checked = true;
-                    app.Get<DateTimePicker>("dtpPreservation").Value = new DateTime(2026, 3, 10, 14, 30, 0);
-                    app.Get<DateTimePicker>("dtpExpirationDateTime").Value = new DateTime(2027, 6, 5, 8, 15, 0);
-                    app.Get<RadioButton>(choice).Checked = true;
-                    Assert.True(app.Get<CheckBox>("cbExpDateTime").Checked);
-                    Assert.Equal(expiry, app.Variable("LR_EDate") + "/" + app.Variable("LR_EMonth") + "/" + app.Variable("LR_EYear") + " " + app.Variable("LR_EHour"));
-                    Assert.Equal(noExpiration, app.Variable("LR_NoExpiration"));
-                    Assert.Equal("10", app.Variable("UL_PDate"));
-                }
-            });
+                    using (App app = new App())
+                    {
+                        app.Get<CheckBox>("cbPreservation").Checked = true;
+                        app.Get<DateTimePicker>("dtpPreservation").Value = new DateTime(2026, 3, 10, 14, 30, 0);
+                        app.Get<DateTimePicker>("dtpExpirationDateTime").Value = new DateTime(2027, 6, 5, 8, 15, 0);
+                        app.Get<RadioButton>(choice).Checked = true;
+                        Assert.True(app.Get<CheckBox>("cbExpDateTime").Checked);
+                        Assert.Equal(expiry, app.Variable("LR_EDate") + "/" + app.Variable("LR_EMonth") + "/" + app.Variable("LR_EYear") + " " + app.Variable("LR_EHour"));
+                        Assert.Equal(utc, app.Variable("LR_GMTEDateTime"));
+                        Assert.Equal(noExpiration, app.Variable("LR_NoExpiration"));
+                        Assert.Equal("10", app.Variable("UL_PDate"));
+                    }
+                });
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TZ", zone);
+                TimeZoneInfo.ClearCachedData();
+            }
         }
 
         [Fact]
