@@ -411,13 +411,13 @@ namespace HemaTraxCT
                 }
                 else
                 {
-                    // When deactivation is refused, activityGrab is still "User Made Active", so
-                    // the log records that label for the refused attempt; the message shows the
-                    // count appended directly after the text.
+                    // When deactivation is refused nothing changes, so nothing is logged or saved;
+                    // the message shows the count appended directly after the text.
                     MessageBox.Show(@"You must have at least 1 active level 3 user."
                         + dAdminTable.Rows.Count, @"Warning!",
                                     MessageBoxButtons.OK,
                                     MessageBoxIcon.Exclamation);
+                    return;
                 }
             }
             else
@@ -469,7 +469,8 @@ namespace HemaTraxCT
         /// </summary>
         private void tbActivityThresholdValue_Leave(object sender, EventArgs e)
         {
-            if (tbActivityThresholdValue.Text != "")
+            int minutes;
+            if (int.TryParse(tbActivityThresholdValue.Text, out minutes))
             {
                 // Zero is saved as 0, but in memory it becomes 1000000 minutes (about 694 days),
                 // which in practice disables the timeout.
@@ -481,13 +482,13 @@ namespace HemaTraxCT
                 }
                 else
                 {
-                    // Non-numeric text makes Convert.ToInt32 throw, and nothing here catches that.
-                    activityThresholdValue = Convert.ToInt32(tbActivityThresholdValue.Text);
+                    activityThresholdValue = minutes;
                     writeVariablesToLocal();
                 }
                 activityThreshold = TimeSpan.FromMinutes(activityThresholdValue);
             }
-            // The audit entry is written even when the box was left empty and no value changed.
+            // The audit entry is written even when the box was left empty or not a number and no
+            // value changed.
             activityLogTimeoutSet();
         }
 
@@ -503,9 +504,9 @@ namespace HemaTraxCT
 
         private void tbPasswordExp_Leave(object sender, EventArgs e)
         {
-            // Non-numeric or empty text makes Convert.ToInt32 throw before anything is saved or
-            // logged.
-            PasswordExp = Convert.ToInt32(tbPasswordExp.Text);
+            // Empty or non-numeric text counts as 0, no expiration, as when the setting is read at
+            // start.
+            int.TryParse(tbPasswordExp.Text, out PasswordExp);
             writeVariablesToLocal();
             activityLogPasswordExp();
         }

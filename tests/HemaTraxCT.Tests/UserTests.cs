@@ -143,6 +143,7 @@ namespace HemaTraxCT.Tests
                 app.Click("btnInactive");
                 Assert.Equal(new[] { "You must have at least 1 active level 3 user.1" }, app.Messages);
                 Assert.Equal(false, UserField("AdminSite", "Inactive"));
+                Assert.DoesNotContain(App.Activities(), a => a.StartsWith("User Made"));
             });
         }
 
@@ -154,6 +155,8 @@ namespace HemaTraxCT.Tests
                 AddUser(app, "Jane", "Doe", "1", "pw1");
                 // No control sets a password's date: age it in the database.
                 App.Execute(App.Database, "UPDATE UserLogin SET PDate = '" + DateTime.Now.AddDays(-5).ToString("MM-dd-yyyy", CultureInfo.InvariantCulture) + "' WHERE UserName = 'DoeJane'");
+                app.Get<TextBox>("tbPasswordExp").Text = "";
+                app.Leave("tbPasswordExp");
                 app.Get<TextBox>("tbPasswordExp").Text = "1";
                 app.Leave("tbPasswordExp");
                 app.Login("AdminSite", "wrong");
@@ -212,6 +215,8 @@ namespace HemaTraxCT.Tests
             Run(app =>
             {
                 app.Tab("tabUser");
+                app.Get<TextBox>("tbActivityThresholdValue").Text = "one";
+                app.Leave("tbActivityThresholdValue");
                 app.Get<TextBox>("tbActivityThresholdValue").Text = "1";
                 app.Leave("tbActivityThresholdValue");
                 app.Login("AdminSite", "admin");
