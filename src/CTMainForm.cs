@@ -319,6 +319,7 @@ namespace HemaTraxCT
                     SendKeys.Send("{TAB}");
                 }
                 test = "LL_ProductCode";
+                temp = LabelIntf.Variables.FindByName(test);
                 if (temp != null)
                 {
                     String Blah = temp.GetValue().ToString();
@@ -330,6 +331,7 @@ namespace HemaTraxCT
                     SendKeys.Send("{TAB}");
                 }
                 test = "LR_ProcessingFacility";
+                temp = LabelIntf.Variables.FindByName(test);
                 if (temp != null)
                 {
                     String Blah = temp.GetValue().ToString();
