@@ -403,7 +403,7 @@ namespace HemaTraxCT
 		private void PullLogData()
 		{
 
-			int rowDGRFL;
+			int selectedRow;
 			DateTimeFormatInfo info;
 			string strProductCode;
 			string strStorageTemp;
@@ -428,22 +428,22 @@ namespace HemaTraxCT
 			if (dgPrintLog.SelectedRows.Count > 0)
 			{
 
-				rowDGRFL = dgPrintLog.SelectedRows[0].Index;
+				selectedRow = dgPrintLog.SelectedRows[0].Index;
 				info = new DateTimeFormatInfo();
 				info.ShortDatePattern = "dd/MM/yyyy";
 				info.DateSeparator = "/";
 				info.ShortTimePattern = "HH:mm";
 
-				strProductCode = dgPrintLog[4, rowDGRFL].Value.ToString();
+				strProductCode = dgPrintLog[4, selectedRow].Value.ToString();
 				ProductCodeShort = strProductCode;
 				cbProductCode.Text = strProductCode;
-				strStorageTemp = dgPrintLog[5, rowDGRFL].Value.ToString();
+				strStorageTemp = dgPrintLog[5, selectedRow].Value.ToString();
 				cbStorageTemp.Text = strStorageTemp;
-				strSpecialMessage = dgPrintLog[6, rowDGRFL].Value.ToString();
+				strSpecialMessage = dgPrintLog[6, selectedRow].Value.ToString();
 				cbSpecialMessage.Text = strSpecialMessage;
-				strSterile = dgPrintLog[7, rowDGRFL].Value.ToString();
+				strSterile = dgPrintLog[7, selectedRow].Value.ToString();
 				cbSterileText.Text = strSterile;
-				strIndicateFinPro = dgPrintLog[8, rowDGRFL].Value.ToString();
+				strIndicateFinPro = dgPrintLog[8, selectedRow].Value.ToString();
 				if (strIndicateFinPro != "")
 				{
 					tbFinP.Text = strIndicateFinPro;
@@ -453,17 +453,17 @@ namespace HemaTraxCT
 					cbFinP.Checked = false;
 				}
 
-				strDonorType = dgPrintLog[9, rowDGRFL].Value.ToString();
+				strDonorType = dgPrintLog[9, selectedRow].Value.ToString();
 				cbDonorType.Text = strDonorType;
-				strDonorNumber = dgPrintLog[11, rowDGRFL].Value.ToString();
+				strDonorNumber = dgPrintLog[11, selectedRow].Value.ToString();
 				tbDonorNumber.Text = strDonorNumber;
-				strDIDstringFromGrid = dgPrintLog[3, rowDGRFL].Value.ToString();
+				strDIDstringFromGrid = dgPrintLog[3, selectedRow].Value.ToString();
 				txtScanDID.Text = strDIDstringFromGrid;
 
-				if (dgPrintLog[12, rowDGRFL].Value.ToString() != "")
+				if (dgPrintLog[12, selectedRow].Value.ToString() != "")
 				{
-					strPreservationDate = Convert.ToString(dgPrintLog[12, rowDGRFL].Value, info);
-					strPreservationTime = Convert.ToString(dgPrintLog[13, rowDGRFL].Value, info);
+					strPreservationDate = Convert.ToString(dgPrintLog[12, selectedRow].Value, info);
+					strPreservationTime = Convert.ToString(dgPrintLog[13, selectedRow].Value, info);
 					temp = DateTime.Parse(strPreservationDate + " " + strPreservationTime, info);
 					dtpPreservation.Value = temp;
 					cbPreservation.Checked = true;
@@ -471,36 +471,36 @@ namespace HemaTraxCT
 				else
 					cbPreservation.Checked = false;
 
-				strReceipientID = dgPrintLog[14, rowDGRFL].Value.ToString();
+				strReceipientID = dgPrintLog[14, selectedRow].Value.ToString();
 				tbRecipientNumber.Text = strReceipientID;
-				if (dgPrintLog[15, rowDGRFL].Value.ToString() != "")
+				if (dgPrintLog[15, selectedRow].Value.ToString() != "")
 				{
-					dtpRecipientDOB.Value = Convert.ToDateTime(dgPrintLog[15, rowDGRFL].Value, info);
+					dtpRecipientDOB.Value = Convert.ToDateTime(dgPrintLog[15, selectedRow].Value, info);
 					cbRecipientDOB.Checked = true;
 				}
 				else
 					cbRecipientDOB.Checked = false;
-				strCollecFacility = dgPrintLog[16, rowDGRFL].Value.ToString();
+				strCollecFacility = dgPrintLog[16, selectedRow].Value.ToString();
 				cbCollectionFacility.Text = strCollecFacility;
-				strStorageMedium = dgPrintLog[17, rowDGRFL].Value.ToString();
+				strStorageMedium = dgPrintLog[17, selectedRow].Value.ToString();
 				cbStorageMedium.Text = strStorageMedium;
 
-				if (dgPrintLog[18, rowDGRFL].Value.ToString() != "")
+				if (dgPrintLog[18, selectedRow].Value.ToString() != "")
 				{
 					cbCollectionDateTime.Checked = true;
-					strCollectionDate = Convert.ToString(dgPrintLog[18, rowDGRFL].Value, info);
-					strCollectionTime = Convert.ToString(dgPrintLog[19, rowDGRFL].Value, info);
+					strCollectionDate = Convert.ToString(dgPrintLog[18, selectedRow].Value, info);
+					strCollectionTime = Convert.ToString(dgPrintLog[19, selectedRow].Value, info);
 					temp = DateTime.Parse(strCollectionDate + " " + strCollectionTime, info);
 					dtpCollectionDateTime.Value = temp;
 				}
 				else
 					cbCollectionDateTime.Checked = false;
 
-				if (dgPrintLog[20, rowDGRFL].Value.ToString() != "")
+				if (dgPrintLog[20, selectedRow].Value.ToString() != "")
 				{
 					cbExpDateTime.Checked = true;
-					strExpirationDate = Convert.ToString(dgPrintLog[20, rowDGRFL].Value, info);
-					strExpirationTime = Convert.ToString(dgPrintLog[21, rowDGRFL].Value, info);
+					strExpirationDate = Convert.ToString(dgPrintLog[20, selectedRow].Value, info);
+					strExpirationTime = Convert.ToString(dgPrintLog[21, selectedRow].Value, info);
 					temp = DateTime.Parse(strExpirationDate + " " + strExpirationTime, info);
 					dtpExpirationDateTime.Value = temp;
 				}
@@ -510,14 +510,14 @@ namespace HemaTraxCT
 
 
 
-				division1forVolumes = dgPrintLog[28, rowDGRFL].Value.ToString();
+				division1forVolumes = dgPrintLog[28, selectedRow].Value.ToString();
 				tbPackCode.Text = division1forVolumes.PadLeft(3, '0');
-				division2forVolumes = dgPrintLog[28, rowDGRFL].Value.ToString();
-				anticoagulantVolforVolumes = dgPrintLog[23, rowDGRFL].Value.ToString();
-				cryoprotectantVolforVolumes = dgPrintLog[25, rowDGRFL].Value.ToString();
-				heparinConcentrationforVolumes = dgPrintLog[24, rowDGRFL].Value.ToString();
-				anticoagulantforVolumes = dgPrintLog[26, rowDGRFL].Value.ToString();
-				productVolforVolumes = dgPrintLog[22, rowDGRFL].Value.ToString();
+				division2forVolumes = dgPrintLog[28, selectedRow].Value.ToString();
+				anticoagulantVolforVolumes = dgPrintLog[23, selectedRow].Value.ToString();
+				cryoprotectantVolforVolumes = dgPrintLog[25, selectedRow].Value.ToString();
+				heparinConcentrationforVolumes = dgPrintLog[24, selectedRow].Value.ToString();
+				anticoagulantforVolumes = dgPrintLog[26, selectedRow].Value.ToString();
+				productVolforVolumes = dgPrintLog[22, selectedRow].Value.ToString();
 			}
 		}
 
@@ -640,14 +640,14 @@ namespace HemaTraxCT
 				MessageBox.Show("Unable to create stored information.  If this is the first time running HemaTrax CT, you may ignore this.  Check read/write access.", "Warning!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 			}
 
-			string readVariablesTodigitInventoryNum, readVariablesToPrinter, readVariablesFrostedYear, readVariablesToFIN, readVariablesToDIDFlag, readVariablestbPasswordExp, readVariablestbFrozen, readVariablestbHypothermic;
+			string readVariablesTodigitInventoryNum, readVariablesToPrinter, readVariablesToYear, readVariablesToFIN, readVariablesToDIDFlag, readVariablestbPasswordExp, readVariablestbFrozen, readVariablestbHypothermic;
 			try
 			{
 				using (StreamReader reader = new StreamReader("C:\\ProgramData\\CorneaTrax\\Lcl.cfg"))
 				{
 					readVariablesTodigitInventoryNum = reader.ReadLine();
 					readVariablesToFIN = reader.ReadLine();
-					readVariablesFrostedYear = reader.ReadLine();
+					readVariablesToYear = reader.ReadLine();
 					readVariablesToDIDFlag = reader.ReadLine();
 					readVariablesToPrinter = reader.ReadLine();
 					int.TryParse(reader.ReadLine(), out activityThresholdValue);
@@ -657,8 +657,8 @@ namespace HemaTraxCT
 				}
 				txtDIDSerialized.Text = readVariablesTodigitInventoryNum;
 				OrigDIN = readVariablesTodigitInventoryNum;
-				txtDIDYear.Text = readVariablesFrostedYear;
-				OrigYear = readVariablesFrostedYear;
+				txtDIDYear.Text = readVariablesToYear;
+				OrigYear = readVariablesToYear;
 				txtDIDFlag.Text = readVariablesToDIDFlag;
 				OrigFlag = readVariablesToDIDFlag;
 				comboBoxPrinter.Text = readVariablesToPrinter;

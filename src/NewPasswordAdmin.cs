@@ -14,9 +14,9 @@ namespace HemaTraxCT
             InitializeComponent();
             //...Find selected user from main form
             string nFirst = CTMainForm.UserFirstName;
-            string lFirst = CTMainForm.UserLastName;
+            string nLast = CTMainForm.UserLastName;
             string securityLevel = CTMainForm.UserSecurityLevel;
-            lblName.Text = "Selected User: " + nFirst + " " + lFirst;
+            lblName.Text = "Selected User: " + nFirst + " " + nLast;
             cbUserSecurityLevel.Text = securityLevel;
         }
 
@@ -27,7 +27,7 @@ namespace HemaTraxCT
                 if (tbNewPassword.Text == tbConfirmNewPassword.Text)
                 {
                     string nFirst = CTMainForm.UserFirstName;
-                    string lFirst = CTMainForm.UserLastName;
+                    string nLast = CTMainForm.UserLastName;
                     string pword = CTMainForm.UserPassword;
                     string connetionPath = "Provider = Microsoft.Jet.OLEDB.4.0; Data Source =c:\\ProgramData\\CorneaTrax\\Database\\HtCt004.mdb; Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER";
                     string strAccessSelect = "";
@@ -52,7 +52,7 @@ namespace HemaTraxCT
                         myaccesscommand.Parameters.AddWithValue("@Password", newpass ?? string.Empty);
                         myaccesscommand.Parameters.AddWithValue("@PDate", d);
                         myaccesscommand.Parameters.AddWithValue("@UserFirstName", nFirst ?? string.Empty);
-                        myaccesscommand.Parameters.AddWithValue("@UserLastName", lFirst ?? string.Empty);
+                        myaccesscommand.Parameters.AddWithValue("@UserLastName", nLast ?? string.Empty);
                         myaccesscommand.Parameters.AddWithValue("@OldPassword", pword ?? string.Empty);
                         myaccesscommand.ExecuteNonQuery();
                         conn.Close();
@@ -79,7 +79,7 @@ namespace HemaTraxCT
         private void btnSecurityLevel_Click(object sender, EventArgs e)
         {
             string nFirst = CTMainForm.UserFirstName;
-            string lFirst = CTMainForm.UserLastName;
+            string nLast = CTMainForm.UserLastName;
             string pword = CTMainForm.UserPassword;
             string connetionPath = "Provider = Microsoft.Jet.OLEDB.4.0; Data Source =c:\\ProgramData\\CorneaTrax\\Database\\HtCt004.mdb; Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER";
             string strAccessSelect = "";
@@ -104,7 +104,7 @@ namespace HemaTraxCT
                 OleDbCommand myaccesscommand = new OleDbCommand(strAccessSelect, conn);
                 myaccesscommand.Parameters.AddWithValue("@SecurityLevel", newSecurityLevel ?? string.Empty);
                 myaccesscommand.Parameters.AddWithValue("@UserFirstName", nFirst ?? string.Empty);
-                myaccesscommand.Parameters.AddWithValue("@UserLastName", lFirst ?? string.Empty);
+                myaccesscommand.Parameters.AddWithValue("@UserLastName", nLast ?? string.Empty);
                 myaccesscommand.Parameters.AddWithValue("@Password", pword ?? string.Empty);
                 myaccesscommand.ExecuteNonQuery();
                 conn.Close();
@@ -131,13 +131,13 @@ namespace HemaTraxCT
             date = date.Date;
             dateGrabActivity = date.ToString("MM-dd-yyyy");
 
-            string activityGrabActivity;
+            string timeGrabActivity;
             date = DateTime.Now;
-            activityGrabActivity = date.ToString("HH:mm:ss tt");
+            timeGrabActivity = date.ToString("HH:mm:ss tt");
 
             string activityG = "Password Changed by Admin";
             string msgActivity = "User '" + userNameActivity + "' Admin '" + adminNameActivity + "'";
-            WriteActivityLog(userNameActivity, dateGrabActivity, activityGrabActivity, activityG, msgActivity);
+            WriteActivityLog(userNameActivity, dateGrabActivity, timeGrabActivity, activityG, msgActivity);
         }
         
         private void activityLogAdminChangeSecurity()
@@ -150,16 +150,16 @@ namespace HemaTraxCT
             date = date.Date;
             dateGrabActivity = date.ToString("MM-dd-yyyy");
 
-            string activityGrabActivity;
+            string timeGrabActivity;
             date = DateTime.Now;
-            activityGrabActivity = date.ToString("HH:mm:ss tt");
+            timeGrabActivity = date.ToString("HH:mm:ss tt");
 
             string activityG = "Security Level Changed by Admin";
 
             string msgActivity = "User '" + userNameActivity + "' Security Level '" + 
                 this.cbUserSecurityLevel.Text +
                 "' Admin '" + adminNameActivity + "'";
-            WriteActivityLog(userNameActivity, dateGrabActivity, activityGrabActivity, activityG, msgActivity);
+            WriteActivityLog(userNameActivity, dateGrabActivity, timeGrabActivity, activityG, msgActivity);
         }
 
 

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace HemaTraxCT.Tests
 {
-    /// <summary>Issue #6: log in, security levels, log out and auto-logout, the Users tab, password reset, the Activity report.</summary>
+    /// <summary>Log in, security levels, log out and auto-logout, the Users tab, password reset, the Activity report.</summary>
     public class UserTests
     {
         private const string Refused = "You have insufficient access privileges for that tab.";
