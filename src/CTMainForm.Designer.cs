@@ -23,8 +23,6 @@ namespace HemaTraxCT
 		private void SetExpirationDateTime()
 		{
 			GetTZAbbr();
-			int SetExpirationDateTimeYear;
-			int SetExpirationDateTimeDay;
 			string SetExpirationDateTimeTempforYear;
 			string SetExpirationDateTimeYearEnc;
 
@@ -43,8 +41,6 @@ namespace HemaTraxCT
 					UpdatePrintVariable("LR_EMinute", dtpExpirationDateTime.Value.ToString("mm") + " " + TZAbbr);
 					UpdatePrintVariable("LR_ExpBarcode", dtpExpirationDateTime.Value.ToString("HH"));
 
-					SetExpirationDateTimeYear = Convert.ToInt32(dtpExpirationDateTime.Value.ToString("yyyy"));
-					SetExpirationDateTimeDay = Convert.ToInt32(dtpExpirationDateTime.Value.ToString("dd"));
 					SetExpirationDateTimeTempforYear = dtpExpirationDateTime.Value.DayOfYear.ToString("D3");
 
 
@@ -68,8 +64,6 @@ namespace HemaTraxCT
 					UpdatePrintVariable("LR_EMinute", dtpPreservation.Value.AddHours(48).ToString("mm") + " " + TZAbbr);
 					UpdatePrintVariable("LR_ExpBarcode", dtpPreservation.Value.AddHours(48).ToString("HH"));
 
-					SetExpirationDateTimeYear = Convert.ToInt32(dtpPreservation.Value.AddHours(48).ToString("yyyy"));
-					SetExpirationDateTimeDay = Convert.ToInt32(dtpPreservation.Value.AddHours(48).ToString("dd"));
 					SetExpirationDateTimeTempforYear = dtpPreservation.Value.AddHours(48).DayOfYear.ToString("D3");
 
 
@@ -93,8 +87,6 @@ namespace HemaTraxCT
 					UpdatePrintVariable("LR_EMinute", "59 " + TZAbbr);
 					UpdatePrintVariable("LR_ExpBarcode", dtpPreservation.Value.AddYears(10).ToString("HH"));
 
-					SetExpirationDateTimeYear = Convert.ToInt32(dtpPreservation.Value.AddYears(10).ToString("yyyy"));
-					SetExpirationDateTimeDay = Convert.ToInt32(dtpPreservation.Value.AddYears(10).ToString("dd"));
 					SetExpirationDateTimeTempforYear = dtpPreservation.Value.AddYears(10).DayOfYear.ToString("D3");
 
 					//encode and fill the barcode fields
@@ -153,8 +145,6 @@ namespace HemaTraxCT
 					UpdatePrintVariable("LR_EMinute", "59 " + TZAbbr);
 					UpdatePrintVariable("LR_ExpBarcode", dtpPreservation.Value.AddDays(14).ToString("HH"));
 
-					SetExpirationDateTimeYear = Convert.ToInt32(dtpPreservation.Value.AddDays(14).ToString("yyyy"));
-					SetExpirationDateTimeDay = Convert.ToInt32(dtpPreservation.Value.AddDays(14).ToString("dd"));
 					SetExpirationDateTimeTempforYear = dtpPreservation.Value.AddDays(14).DayOfYear.ToString("D3");
 
 
@@ -181,8 +171,6 @@ namespace HemaTraxCT
 					UpdatePrintVariable("LR_EMinute", "59 " + TZAbbr);
 					UpdatePrintVariable("LR_ExpBarcode", dtpPreservation.Value.AddYears(1).ToString("HH"));
 
-					SetExpirationDateTimeYear = Convert.ToInt32(dtpPreservation.Value.AddYears(1).ToString("yyyy"));
-					SetExpirationDateTimeDay = Convert.ToInt32(dtpPreservation.Value.AddYears(1).ToString("dd"));
 					SetExpirationDateTimeTempforYear = dtpPreservation.Value.AddYears(1).DayOfYear.ToString("D3");
 
 
@@ -208,8 +196,6 @@ namespace HemaTraxCT
 					UpdatePrintVariable("LR_EMinute", "59 " + TZAbbr);
 					UpdatePrintVariable("LR_ExpBarcode", dtpPreservation.Value.AddYears(2).ToString("HH"));
 
-					SetExpirationDateTimeYear = Convert.ToInt32(dtpPreservation.Value.AddYears(2).ToString("yyyy"));
-					SetExpirationDateTimeDay = Convert.ToInt32(dtpPreservation.Value.AddYears(2).ToString("dd"));
 					SetExpirationDateTimeTempforYear = dtpPreservation.Value.AddYears(2).DayOfYear.ToString("D3");
 
 
@@ -235,8 +221,6 @@ namespace HemaTraxCT
 					UpdatePrintVariable("LR_EMinute", "59 " + TZAbbr);
 					UpdatePrintVariable("LR_ExpBarcode", dtpPreservation.Value.AddYears(5).ToString("HH"));
 
-					SetExpirationDateTimeYear = Convert.ToInt32(dtpPreservation.Value.AddYears(5).ToString("yyyy"));
-					SetExpirationDateTimeDay = Convert.ToInt32(dtpPreservation.Value.AddYears(5).ToString("dd"));
 					SetExpirationDateTimeTempforYear = dtpPreservation.Value.AddYears(5).DayOfYear.ToString("D3");
 
 
@@ -264,8 +248,6 @@ namespace HemaTraxCT
         /// </SUMMARY>
 		private void SetCollectionDateTime()
 		{
-			int SetCollectionDateTimeYear;
-			int SetCollectionDateTimeDay;
 			string SetCollectionDateTimeTempforYear;
 			string SetCollectionDateTimeYearEnc;
 
@@ -279,8 +261,6 @@ namespace HemaTraxCT
 				UpdatePrintVariable("UL_CHour", dtpCollectionDateTime.Value.ToString("HH"));
 				UpdatePrintVariable("UL_CMinute", dtpCollectionDateTime.Value.ToString("mm"));
 
-				SetCollectionDateTimeYear = Convert.ToInt32(dtpCollectionDateTime.Value.ToString("yyyy"));
-				SetCollectionDateTimeDay = Convert.ToInt32(dtpCollectionDateTime.Value.ToString("dd"));
 				SetCollectionDateTimeTempforYear = dtpCollectionDateTime.Value.DayOfYear.ToString("D3");
 
 
@@ -312,10 +292,6 @@ namespace HemaTraxCT
 	    /// </SUMMARY>
 	    private void SetPreservationDateTime()
 	    {
-	        int SetPreservationDateTimeYear;
-	        int SetPreservationDateTimeDay;
-	        string SetPreservationDateTimeTempforYear;
-
             if (cbPreservation.Checked == true)
             {
                 UpdatePrintVariable("UL_PDate", dtpPreservation.Value.ToString("dd"));
@@ -323,10 +299,6 @@ namespace HemaTraxCT
                 UpdatePrintVariable("UL_PYear", dtpPreservation.Value.ToString("yyyy"));
                 UpdatePrintVariable("UL_PHour", dtpPreservation.Value.ToString("HH"));
                 UpdatePrintVariable("UL_PMin", dtpPreservation.Value.ToString("mm"));
-
-                SetPreservationDateTimeYear = Convert.ToInt32(dtpPreservation.Value.ToString("yyyy"));
-                SetPreservationDateTimeDay = Convert.ToInt32(dtpPreservation.Value.ToString("dd"));
-                SetPreservationDateTimeTempforYear = dtpPreservation.Value.DayOfYear.ToString("D3");
             }
 
             if (cbPreservation.Checked == false)
@@ -360,7 +332,6 @@ namespace HemaTraxCT
 		{
 			if (ofdCustomLabel.ShowDialog() == DialogResult.OK)
 			{
-				string sCustomFile = System.IO.Path.GetFileName(ofdCustomLabel.FileName);
 				CloseLabel();
 				LabelFileName = ofdCustomLabel.FileName;
 				LabelIntf = new WRLabel(LabelFileName);
@@ -546,11 +517,8 @@ namespace HemaTraxCT
 
 		private void writeVariablesToLocal()
 		{
-			string DINleadingZeros;
-			DINleadingZeros = txtDIDSerialized.Text.PadLeft(6, '0');
-
 			string writeVariablesTodigitInventoryNum;
-			writeVariablesTodigitInventoryNum = DINleadingZeros;
+			writeVariablesTodigitInventoryNum = txtDIDSerialized.Text.PadLeft(6, '0');
 
 			string writeVariablesToPrinter;
 			writeVariablesToPrinter = comboBoxPrinter.Text;

@@ -21,13 +21,9 @@ namespace HemaTraxCT
         {
             if (txtScanDID.Text != "")
             {
-                String a = txtScanDID.Text;
-
                 char[] delimiterChars = { '=', '&' };
 
-                String[] subs = a.Split(delimiterChars);
-
-                String Barcode = Convert.ToString(subs[0]);
+                String[] subs = txtScanDID.Text.Split(delimiterChars);
 
                 for (int i = 0; i <= subs.GetUpperBound(0); i++)
                 {
@@ -305,37 +301,30 @@ namespace HemaTraxCT
         #region "getTabValues"
         private void getTabValues()
         {
-            String test = "";
-               test = "UL_CollectionFacility";
-                WRVar temp = LabelIntf.Variables.FindByName(test);
+                WRVar temp = LabelIntf.Variables.FindByName("UL_CollectionFacility");
                 if (temp != null)
                 {
-                    String Blah = temp.GetValue().ToString();
-                    cbCollectionFacility.Text = Blah;
+                    cbCollectionFacility.Text = temp.GetValue().ToString();
                     cbCollectionFacility.Text = "Not Selected";
                     UpdatePrintVariable("UL_CollectionFacility", cbCollectionFacility.Text);
                     cbCollectionFacility.Focus();
                     cbCollectionFacility.Select();
                     SendKeys.Send("{TAB}");
                 }
-                test = "LL_ProductCode";
-                temp = LabelIntf.Variables.FindByName(test);
+                temp = LabelIntf.Variables.FindByName("LL_ProductCode");
                 if (temp != null)
                 {
-                    String Blah = temp.GetValue().ToString();
-                    cbProductCode.Text = Blah;
+                    cbProductCode.Text = temp.GetValue().ToString();
                     cbProductCode.Text = "Not Selected";
                     UpdatePrintVariable("LL_ProductCode", cbProductCode.Text);
                     cbProductCode.Focus();
                     cbProductCode.Select();
                     SendKeys.Send("{TAB}");
                 }
-                test = "LR_ProcessingFacility";
-                temp = LabelIntf.Variables.FindByName(test);
+                temp = LabelIntf.Variables.FindByName("LR_ProcessingFacility");
                 if (temp != null)
                 {
-                    String Blah = temp.GetValue().ToString();
-                    cbProcessingFacility.Text = Blah;
+                    cbProcessingFacility.Text = temp.GetValue().ToString();
                     cbProcessingFacility.Text = "Not Selected";
                     UpdatePrintVariable("LR_ProcessingFacility", cbProcessingFacility.Text);
                     cbProcessingFacility.Focus();

@@ -93,10 +93,6 @@ namespace HemaTraxCT
             try
             {
                 string newSecurityLevel = cbUserSecurityLevel.Text;
-                
-                var date = DateTime.Now;
-                date = date.Date;
-                string d = date.ToString("MM-dd-yyyy");
 
                 OleDbConnection conn = new OleDbConnection(connetionPath);
                 conn.Open();
